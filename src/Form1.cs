@@ -484,6 +484,7 @@ namespace SecureDrive
                     }
                     picAni.Visible = false;
                     timerAni.Enabled = false; 
+                    mounted += volume;
 
                     enableAll();
                     locking = timer1.Enabled = false;
@@ -623,6 +624,7 @@ namespace SecureDrive
                 // only test of whether the mount worked.
                 if (Directory.Exists(volume + ":\\"))
                 {
+                    mounted += volume;
                     try
                     {
                         System.Diagnostics.Process.Start(volume + ":\\");
@@ -688,6 +690,7 @@ namespace SecureDrive
                 locking = timer1.Enabled = false;
                 // The closed message is shown unconditionally, because the engine result is not
                 // checked.
+                mounted = mounted.Replace(volume, "");
                 MessageBox.Show(this, lan[46] + " " + volume + ":", lan[47]);
                 lblIntro.Text = "";
             }
@@ -1234,6 +1237,24 @@ namespace SecureDrive
             }
         }
         public static Int64 driveMaxSize = 0;
+
+        /// <summary>
+        /// Offers in box the letters D to Z whose drive root does not exist, the first one chosen.
+        /// </summary>
+        public static void addFreeVolumes(ComboBox box)
+        {
+            for (char letter = 'D'; letter <= 'Z'; letter++)
+            {
+                if (!Directory.Exists(letter + ":\\"))
+                {
+                    box.Items.Add(letter.ToString());
+                }
+            }
+            if (box.Items.Count > 0)
+            {
+                box.SelectedIndex = 0;
+            }
+        }
         /// <summary>
         /// Steps one frame each tick. Modes 1 and 2 loop through frames 0 to 10 and wrap to 0; mode
         /// 3 runs from 10 down to 0 and wraps back to 10.
@@ -1401,7 +1422,7 @@ namespace SecureDrive
             }
         }
 
-        private void lblHome_Click(object sender, EventArgs e)
+        public void lblHome_Click(object sender, EventArgs e)
         {
             string strLink = "https://www.vendor.example/securedrive.html";
             if (curLan == "cn")
