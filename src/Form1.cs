@@ -688,9 +688,9 @@ namespace SecureDrive
                 timerAni.Enabled = false;
                 enableAll();
                 locking = timer1.Enabled = false;
+                mounted = mounted.Replace(volume, "");
                 // The closed message is shown unconditionally, because the engine result is not
                 // checked.
-                mounted = mounted.Replace(volume, "");
                 MessageBox.Show(this, lan[46] + " " + volume + ":", lan[47]);
                 lblIntro.Text = "";
             }
@@ -1255,6 +1255,7 @@ namespace SecureDrive
                 box.SelectedIndex = 0;
             }
         }
+
         /// <summary>
         /// Steps one frame each tick. Modes 1 and 2 loop through frames 0 to 10 and wrap to 0; mode
         /// 3 runs from 10 down to 0 and wraps back to 10.

@@ -20,6 +20,7 @@ namespace VeraCrypt
     {
         static readonly byte[] Magic = Encoding.ASCII.GetBytes("SDDSTUB1");
         const int SaltLength = 32;
+
         // The drive root is named by its literal name, which MONO_IOMAP would rewrite in System.IO.
         [DllImport("libc", SetLastError = true)]
         static extern int rmdir(string path);
