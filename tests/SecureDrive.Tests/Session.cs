@@ -20,6 +20,7 @@ namespace SecureDrive.Tests
         public readonly List<string> Shown = new List<string>();
         readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
         readonly HashSet<Form> seen = new HashSet<Form>();
+        readonly HashSet<Form> opened = new HashSet<Form>();
         readonly List<Form1> started = new List<Form1>();
         Exception failure;
 
@@ -70,6 +71,12 @@ namespace SecureDrive.Tests
                 {
                     form.Close();
                 }
+                // Form1 leaves its dialogs undisposed; disposed here, not by a finalizer at the
+                // runner's exit, when Mono's GDI+ is gone and their Dispose throws.
+                foreach (Form form in opened.Concat(started).Where(f => !f.IsDisposed))
+                {
+                    form.Dispose();
+                }
                 Environment.CurrentDirectory = Path.GetTempPath();
                 try
                 {
@@ -86,6 +93,7 @@ namespace SecureDrive.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
+                opened.Add(form);
                 if (!form.Modal || !form.Visible || !seen.Add(form))
                 {
                     continue;
