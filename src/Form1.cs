@@ -337,6 +337,7 @@ namespace SecureDrive
             // The thread ends only when the engine exits. Callers poll IsAlive to learn that the
             // command has finished. The exit code is never read.
             p.WaitForExit();
+            p.Dispose();
         }
 
         /// <summary>
@@ -405,10 +406,10 @@ namespace SecureDrive
             // FileName stays empty when the save dialog is cancelled, and then nothing happens.
             if (saveDialog.FileName.Length > 0)
             {
-                // The drive is taken from the first character of the chosen path, so this assumes
-                // a path that starts with a drive letter.
-                DriveInfo drive = new DriveInfo(saveDialog.FileName.Substring(0, 1).ToUpper());
-                if (drive.IsReady==true)
+                // The drive is taken from the first character of the chosen path. A network path
+                // (\\server\share) has no drive letter, so it counts as a drive that is not ready.
+                DriveInfo drive = saveDialog.FileName.StartsWith("\\\\") ? null : new DriveInfo(saveDialog.FileName.Substring(0, 1).ToUpper());
+                if (drive != null && drive.IsReady==true)
                 {
                     // Free space on the target drive is stored before the password dialog is
                     // shown. If the drive is not ready, the value from an earlier call is kept.
@@ -1155,6 +1156,7 @@ namespace SecureDrive
                     idx++;
                 }
                 reader.Close();
+                File.Delete(tempFilePath);
 
 
                 if (Form1.curLan == "cn")

@@ -19,6 +19,11 @@ namespace SecureDrive.Tests
             Session.Run(s =>
             {
                 Form1 form = s.Start();
+                // A network path has no drive letter; the password dialog still opens.
+                s.Answer(Session.Choose(@"\\server\share\net.sdd"));
+                Session.Raise(form, "picAdd", "OnMouseUp");
+                Assert.Equal(new[] { Form1.lan[13], Form1.lan[13] }, s.Shown);
+
                 string file = Path.Combine(s.Folder, "new.sdd");
                 s.Create(form, file, Password, "F");
 
